@@ -1,0 +1,23 @@
+namespace telmeRex
+{
+    /// <summary>
+    /// By default one character is deleted at position 1, which is rbCenter in the order listed.
+    /// </summary>
+    class clsDeleteString
+    {
+        /// <summary>
+        /// rbReset、rbBackCell、rbSelect
+        /// 0,1,2
+        /// </summary>
+        public int iSelect { get; set; }
+        /// <summary>
+        /// rbLeft、rbCenter、rbRight
+        /// 0,1,2
+        /// </summary>
+        public int iPosition { get; set; } = 1;
+        /// <summary>
+        /// 削除する文字数
+        /// </summary>
+        public int iDelete { get; set; } = 1;
+    }
+}

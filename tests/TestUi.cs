@@ -39,6 +39,12 @@ namespace telmeRex.Tests
             {
                 Call(s);
             }
+            foreach (string s in new[] { "mmiUndo", "mtbUndo", "mmiRedo", "mtbRedo" })
+            {
+                Get<ToolStripItem>(s).Enabled = false;
+            }
+            // A window handle, as a started program has, without showing the form (Load is not run).
+            Main.Handle.ToString();
             mTimer.Tick += subTick;
             mTimer.Start();
         }

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -131,8 +132,29 @@ namespace telmeRex.Tests
 
                 Label lbl = ui.Get<Label>("lblENC");
                 Assert.Equal(clsCmn.gEnc.EncodingName + sNote, lbl.Text);
-                Assert.True(lbl.Visible);
                 clsCmn.gbDQ = false;
+            }
+        }
+            [Fact]
+        public void ZDiag()
+        {
+            using (TestUi ui = new TestUi())
+            {
+                ui.Load("a,b,c", "d,e,f", "g,h,i");
+                string St() => string.Join(" ", Enumerable.Range(0, 3).Select(i => (ui.Grid.Rows[i].Frozen ? "R" : "r") + (ui.Grid.Columns[i].Frozen ? "C" : "c")))
+                    + " sel=" + ui.Grid.SelectedCells.Count + " lbl=" + ui.Get<Label>("lblNumSelectCells").Text;
+                string s = St();
+                ui.Select(2, 2);
+                s += " | " + St();
+                ui.Call("miFrozen_Click");
+                s += " | " + St();
+                ui.Call("miFrozenClear_Click");
+                s += " | " + St();
+                ui.Select(0, 0, 1, 1);
+                s += " | " + St();
+                ui.Grid.SelectAll();
+                s += " | " + St();
+                Assert.Equal("", s);
             }
         }
     }

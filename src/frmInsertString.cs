@@ -80,15 +80,9 @@ namespace telmeRex
             //指定位置は任意位置の場合のみチェック
             if (this.rbSelect.Checked)
             {
+                //0以上の整数(マイナスはsubIsNumNGで不可)
                 if (clsCmn.subIsNumNG(this.txtPosition, false, false))
                 {
-                    return;
-                }
-                if (int.Parse(this.txtPosition.Text) < 0)
-                {
-                    MessageBox.Show("０以上を入力してください。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    this.txtPosition.Focus();
-                    this.txtPosition.SelectAll();
                     return;
                 }
                 clsCmn.gIS.iPosition = int.Parse(this.txtPosition.Text);

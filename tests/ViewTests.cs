@@ -154,7 +154,7 @@ namespace telmeRex.Tests
                 s += " | " + St();
                 ui.Grid.SelectAll();
                 s += " | " + St();
-                Assert.Equal("", s);
+                Assert.True(false, s.Replace("選択セル数", "N").Replace("データ数", "D"));
             }
         }
     }

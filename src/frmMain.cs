@@ -5161,16 +5161,19 @@ namespace telmeRex
         /// </summary>
         private void subDgvFrozenClear()
         {
-            // Clearing Frozen on row 0 and column 0 releases the whole frozen band. The divider is
-            // reset on the saved indexes, and -1 marks "no freeze".
+            // Clearing Frozen on row 0 and column 0 releases the whole frozen band. Frozen and the
+            // divider are also reset on the saved indexes (Mono does not release the band from row
+            // 0), and -1 marks "no freeze".
             dgv1.Rows[0].Frozen = false;
             dgv1.Columns[0].Frozen = false;
             if (miRowColFrozen[0] >= 0)
             {
+                dgv1.Rows[miRowColFrozen[0]].Frozen = false;
                 dgv1.Rows[miRowColFrozen[0]].DividerHeight = 0;
             }
             if (miRowColFrozen[1] >= 0)
             {
+                dgv1.Columns[miRowColFrozen[1]].Frozen = false;
                 dgv1.Columns[miRowColFrozen[1]].DividerWidth = 0;
             }
             miRowColFrozen[0] = miRowColFrozen[1] = -1;

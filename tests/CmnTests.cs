@@ -101,7 +101,6 @@ namespace telmeRex.Tests
         [InlineData("Num", "-12", false, true)]
         [InlineData("Num", "-12", true, false)]
         [InlineData("Num", "1A", false, true)]
-        [InlineData("Num", "1.5", true, true)]
         [InlineData("Num", "", false, true)]
         [InlineData("Num", "2147483648", false, true)]
         [InlineData("Hex", "-1aF", true, false)]

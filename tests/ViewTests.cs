@@ -25,8 +25,8 @@ namespace telmeRex.Tests
                 Assert.Equal(2, ui.Grid.Columns[1].DividerWidth);
 
                 ui.Call("miFrozenClear_Click");
-                Assert.False(ui.Grid.Rows[1].Frozen);
-                Assert.False(ui.Grid.Columns[1].Frozen);
+                Assert.False(ui.Grid.Rows[1].Frozen, "row 2 is still frozen after miFrozenClear_Click");
+                Assert.False(ui.Grid.Columns[1].Frozen, "column 2 is still frozen after miFrozenClear_Click");
                 Assert.Equal(0, ui.Grid.Rows[1].DividerHeight);
                 Assert.Equal(0, ui.Grid.Columns[1].DividerWidth);
                 Assert.Empty(ui.Messages);
@@ -110,10 +110,13 @@ namespace telmeRex.Tests
                 Label lbl = ui.Get<Label>("lblNumSelectCells");
 
                 // Cell (1,1) lies past the end of the short row: it is no field and is not counted.
+                // Under Mono, setting Selected from code raises no SelectionChanged: raise it as a click does.
                 ui.Select(0, 0, 1, 0, 0, 1, 1, 1);
+                ui.Call("dgv1_SelectionChanged");
                 Assert.Equal("選択セル数：3　　データ数：2", lbl.Text);
 
                 ui.Select(0, 1);
+                ui.Call("dgv1_SelectionChanged");
                 Assert.Equal("選択セル数：1　　データ数：1　　文字列長：2文字  4 Byte", lbl.Text);
             }
         }
@@ -133,28 +136,6 @@ namespace telmeRex.Tests
                 Label lbl = ui.Get<Label>("lblENC");
                 Assert.Equal(clsCmn.gEnc.EncodingName + sNote, lbl.Text);
                 clsCmn.gbDQ = false;
-            }
-        }
-            [Fact]
-        public void ZDiag()
-        {
-            using (TestUi ui = new TestUi())
-            {
-                ui.Load("a,b,c", "d,e,f", "g,h,i");
-                string St() => string.Join(" ", Enumerable.Range(0, 3).Select(i => (ui.Grid.Rows[i].Frozen ? "R" : "r") + (ui.Grid.Columns[i].Frozen ? "C" : "c")))
-                    + " sel=" + ui.Grid.SelectedCells.Count + " lbl=" + ui.Get<Label>("lblNumSelectCells").Text;
-                string s = St();
-                ui.Select(2, 2);
-                s += " | " + St();
-                ui.Call("miFrozen_Click");
-                s += " | " + St();
-                ui.Call("miFrozenClear_Click");
-                s += " | " + St();
-                ui.Select(0, 0, 1, 1);
-                s += " | " + St();
-                ui.Grid.SelectAll();
-                s += " | " + St();
-                Assert.True(false, s.Replace("選択セル数", "N").Replace("データ数", "D"));
             }
         }
     }

@@ -1024,8 +1024,10 @@ namespace telmeRex
                                     bSelect = false;
                                     break;
                                 }
-                                // Rows must also be consecutive, with no skipped row indexes.
-                                if (lstSelect[i].iRow - 1 != lstSelect[i - 1].iRow)
+                                // Rows must also be consecutive, with no skipped row indexes, and
+                                // start at the first row's column.
+                                if ((lstSelect[i].iRow - 1 != lstSelect[i - 1].iRow)
+                                    || (lstSelect[i].iCol != lstSelect[0].iCol))
                                 {
                                     bSelect = false;
                                     break;
@@ -1034,6 +1036,11 @@ namespace telmeRex
                                 iCol = 1;
                             }
                         }
+                    }
+                    // The last row must be as wide as the first.
+                    if (iCol != iColInterval)
+                    {
+                        bSelect = false;
                     }
                 }
 
@@ -1046,7 +1053,8 @@ namespace telmeRex
                 if (ido.GetDataPresent(DataFormats.Html))
                 {
                     //Excelからコピーしたデータ
-                    byte[] objstr = ((MemoryStream)ido.GetData("Html Format")).ToArray();
+                    object objHtml = ido.GetData("Html Format");
+                    byte[] objstr = (objHtml is MemoryStream) ? ((MemoryStream)objHtml).ToArray() : Encoding.UTF8.GetBytes(objHtml.ToString());
                     // The CF_HTML clipboard payload is UTF-8 bytes with a text header. Only the
                     // part between the StartFragment and EndFragment markers is the copied table.
                     sBuf = Encoding.UTF8.GetString(objstr);
@@ -2150,7 +2158,11 @@ namespace telmeRex
         /// </summary>
         private void subUndoAdd()
         {
-            //現在位置より後ろを削除
+            //現在位置より後ろを削除(保存時の位置も消える)
+            if (this.miPtSave > this.miPtUndo)
+            {
+                this.miPtSave = -1;
+            }
             while (this.mlstUndo.Count > this.miPtUndo + 1)
             {
                 this.mlstUndo.RemoveAt(this.mlstUndo.Count - 1);
@@ -2852,6 +2864,11 @@ namespace telmeRex
         /// <returns>条件に一致する場合true</returns>
         private bool subIsLengthMatch(int iRow, int iCol)
         {
+            // Padding cells beyond the row's data never match.
+            if (clsCmn.glstCSV[iRow].Length <= iCol)
+            {
+                return false;
+            }
             int iLength = 0;
             string sVal = clsCmn.glstCSV[iRow].GetValue(iCol).ToString();
             // gbSearchChar chooses between counting characters and counting bytes in the
@@ -3159,7 +3176,9 @@ namespace telmeRex
         private void dgv1_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             // Only real edits are recorded. Leaving a cell without changing it adds no undo entry.
-            if (e.RowIndex == dgv1.NewRowIndex || !dgv1.IsCurrentCellDirty)
+            // (Mono never sets IsCurrentCellDirty, so an edit is one that changed the value.)
+            if (e.RowIndex == dgv1.NewRowIndex || !dgv1.IsCurrentCellInEditMode
+                || Equals(e.FormattedValue, clsCmn.glstCSV[e.RowIndex][e.ColumnIndex]))
             {
                 return;
             }
@@ -4310,7 +4329,8 @@ namespace telmeRex
                                         // Only the integer part is zero-padded. The fraction,
                                         // starting at the ".", is appended unchanged. For example,
                                         // 3.25 with iZero 3 gives "003.25".
-                                        string sZero = int.Parse(sWork.Substring(0, iDec)).ToString(string.Format("D{0}", fdata.iZero - iMinus));
+                                        string sZero = ((iMinus == 1) ? "-" : string.Empty)
+                                            + Math.Abs(int.Parse(sWork.Substring(0, iDec))).ToString(string.Format("D{0}", fdata.iZero - iMinus));
                                         sWork = sZero.Substring(sZero.Length - fdata.iZero, fdata.iZero)
                                             + sWork.Substring(iDec, sWork.Length - iDec);
                                     }
@@ -4439,7 +4459,7 @@ namespace telmeRex
             using (frmInsertString frmIS = new frmInsertString())
             {
                 // The dialog is given the first selected cell's text as a preview.
-                frmIS.gsCurrent = dgv1[this.mlstRange[0].iCol, this.mlstRange[0].iRow].Value.ToString();
+                frmIS.gsCurrent = Convert.ToString(dgv1[this.mlstRange[0].iCol, this.mlstRange[0].iRow].Value);
                 bFlg = (frmIS.ShowDialog(this) == DialogResult.OK);
             }
 
@@ -4569,7 +4589,7 @@ namespace telmeRex
             bool bFlg;
             using (frmDeleteString frmDS = new frmDeleteString())
             {
-                frmDS.gsCurrent = dgv1[this.mlstRange[0].iCol, this.mlstRange[0].iRow].Value.ToString();
+                frmDS.gsCurrent = Convert.ToString(dgv1[this.mlstRange[0].iCol, this.mlstRange[0].iRow].Value);
                 bFlg = (frmDS.ShowDialog(this) == DialogResult.OK);
             }
 
@@ -4877,7 +4897,8 @@ namespace telmeRex
                         return;
                     }
 
-                    if (iCol >= clsCmn.glstCSV[this.mlstRange[i].iRow].Length)
+                    if ((iCol >= clsCmn.glstCSV[this.mlstRange[i].iRow].Length)
+                        || (iCol >= clsCmn.glstCSV[this.mlstRange[i + 1].iRow].Length))
                     {
                         MessageBox.Show(
                             "データがないセルの並び替えは実行できません。", "警告",

@@ -5183,16 +5183,16 @@ namespace telmeRex
         private void subDgvFrozenClear()
         {
             // Clearing Frozen on row 0 and column 0 releases the whole frozen band. Frozen and the
-            // divider are also reset on the saved indexes (Mono does not release the band from row
-            // 0), and -1 marks "no freeze".
+            // divider are also reset on the saved indexes that the grid still has (Mono does not
+            // release the band from row 0), and -1 marks "no freeze".
             dgv1.Rows[0].Frozen = false;
             dgv1.Columns[0].Frozen = false;
-            if (miRowColFrozen[0] >= 0)
+            if (miRowColFrozen[0] >= 0 && miRowColFrozen[0] < dgv1.RowCount)
             {
                 dgv1.Rows[miRowColFrozen[0]].Frozen = false;
                 dgv1.Rows[miRowColFrozen[0]].DividerHeight = 0;
             }
-            if (miRowColFrozen[1] >= 0)
+            if (miRowColFrozen[1] >= 0 && miRowColFrozen[1] < dgv1.ColumnCount)
             {
                 dgv1.Columns[miRowColFrozen[1]].Frozen = false;
                 dgv1.Columns[miRowColFrozen[1]].DividerWidth = 0;

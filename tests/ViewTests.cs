@@ -34,6 +34,25 @@ namespace telmeRex.Tests
         }
 
         [Fact]
+        public void Frozen_OpeningASmallerFile_DropsTheFreezeQuietly()
+        {
+            using (TestUi ui = new TestUi())
+            {
+                ui.Load("a,b,c", "d,e,f", "g,h,i");
+                ui.Select(2, 2);
+                ui.Call("miFrozen_Click");
+                string sPath = System.IO.Path.Combine(ui.Dir, "small.csv");
+                System.IO.File.WriteAllText(sPath, "x\r\n");
+                ui.Set("msPath", sPath);
+                ui.Call("subFileOpen");
+
+                Assert.Equal("x", TestUi.Csv);
+                Assert.Empty(ui.Messages);
+                Assert.Equal(new[] { -1, -1 }, ui.Get<int[]>("miRowColFrozen"));
+            }
+        }
+
+        [Fact]
         public void Frozen_OnSeveralCells_WarnsAndFreezesNothing()
         {
             using (TestUi ui = new TestUi())

@@ -192,6 +192,7 @@ namespace telmeRex
 			this.dgv1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgv1_CellFormatting);
 			this.dgv1.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgv1_CellMouseDown);
 			this.dgv1.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgv1_CellValidating);
+			this.dgv1.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.dgv1_ControlRemoved);
 			this.dgv1.SelectionChanged += new System.EventHandler(this.dgv1_SelectionChanged);
 			this.dgv1.DragDrop += new System.Windows.Forms.DragEventHandler(this.dgv1_DragDrop);
 			this.dgv1.DragEnter += new System.Windows.Forms.DragEventHandler(this.dgv1_DragEnter);

@@ -3216,6 +3216,21 @@ namespace telmeRex
         }
 
         /// <summary>
+        /// 編集コントロール削除時の処理
+        /// </summary>
+        /// <param name="sender">押下コントロール</param>
+        /// <param name="e">作動イベント</param>
+        private void dgv1_ControlRemoved(object sender, ControlEventArgs e)
+        {
+            // Mono raises no CellEndEdit when an edit is cancelled with Esc, but removes the
+            // editing control, so the menus are enabled again here.
+            if (!dgv1.IsCurrentCellInEditMode)
+            {
+                dgv1_CellEndEdit(sender, null);
+            }
+        }
+
+        /// <summary>
         /// メニュー・ツールバーの有効状態設定
         /// </summary>
         /// <param name="bSet">有効にする場合true</param>

@@ -96,6 +96,25 @@ namespace telmeRex.Tests
         }
 
         [Fact]
+        public void EditCell_MenusAreOffWhileEditing_AndOnAgainWhenEscCancels()
+        {
+            using (TestUi ui = new TestUi())
+            {
+                ui.Load("a,b");
+                ui.Select(1, 0);
+                Assert.True(ui.Grid.BeginEdit(true));
+                Assert.False(ui.Get<MenuStrip>("menuStrip1").Enabled);
+                ui.Grid.EditingControl.Text = "X";
+                ui.Grid.CancelEdit(); // what Esc does
+
+                Assert.True(ui.Get<MenuStrip>("menuStrip1").Enabled);
+                Assert.True(ui.Get<ToolStrip>("toolStrip1").Enabled);
+                Assert.Equal("a,b", TestUi.Csv);
+                Assert.Equal(Clean, ui.Main.Text);
+            }
+        }
+
+        [Fact]
         public void DeleteKey_EmptiesEverySelectedCell()
         {
             using (TestUi ui = new TestUi())

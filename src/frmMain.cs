@@ -3197,6 +3197,13 @@ namespace telmeRex
         /// <param name="e">作動イベント</param>
         private void dgv1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
+            // Mono also starts an edit on a menu shortcut such as Ctrl+V; a key with Ctrl or Alt
+            // never starts one.
+            if ((ModifierKeys & (Keys.Control | Keys.Alt)) != 0)
+            {
+                e.Cancel = true;
+                return;
+            }
             // Menus are disabled during in-cell editing. Their commands would otherwise change
             // glstCSV while the editor holds an uncommitted value.
             subMenuStripEnabledSet(false);

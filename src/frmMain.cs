@@ -3198,8 +3198,9 @@ namespace telmeRex
         private void dgv1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             // Mono also starts an edit on a menu shortcut such as Ctrl+V; a key with Ctrl or Alt
-            // never starts one.
-            if ((ModifierKeys & (Keys.Control | Keys.Alt)) != 0)
+            // never starts one (Ctrl and Alt together are AltGr, which types characters).
+            Keys keyMod = ModifierKeys & (Keys.Control | Keys.Alt);
+            if (keyMod == Keys.Control || keyMod == Keys.Alt)
             {
                 e.Cancel = true;
                 return;

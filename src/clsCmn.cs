@@ -405,7 +405,7 @@ namespace telmeRex
         /// </summary>
         /// <param name="txt">テキストボックス</param>
         /// <param name="sMsg">メッセージ</param>
-        private static void subWarn(TextBox txt, string sMsg)
+        public static void subWarn(TextBox txt, string sMsg)
         {
             MessageBox.Show(sMsg, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             txt.Focus();

@@ -37,19 +37,13 @@ namespace telmeRex
             int iCol = int.Parse(this.txtCol.Text);
             if (iCol < 1)
             {
-                MessageBox.Show("１以上を入力してください。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.txtCol.Focus();
-                this.txtCol.SelectAll();
+                clsCmn.subWarn(this.txtCol, "１以上を入力してください。");
                 return;
             }
             //行ごとの上限はfrmMainのtmrColAdd_Tickで確認する
             if (miMaxCol < iCol)
             {
-                MessageBox.Show(
-                    string.Format("最大列数【{0}】を超過するため追加できません。", miMaxCol),
-                    "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.txtCol.Focus();
-                this.txtCol.SelectAll();
+                clsCmn.subWarn(this.txtCol, string.Format("最大列数【{0}】を超過するため追加できません。", miMaxCol));
                 return;
             }
 

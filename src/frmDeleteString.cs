@@ -86,9 +86,7 @@ namespace telmeRex
                 }
                 if (int.Parse(this.txtPosition.Text) < 1)
                 {
-                    MessageBox.Show("１以上を入力してください。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    this.txtPosition.Focus();
-                    this.txtPosition.SelectAll();
+                    clsCmn.subWarn(this.txtPosition, "１以上を入力してください。");
                     return;
                 }
             }
@@ -98,9 +96,7 @@ namespace telmeRex
             }
             if (int.Parse(this.txtDelete.Text) < 1)
             {
-                MessageBox.Show("１以上を入力してください。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.txtDelete.Focus();
-                this.txtDelete.SelectAll();
+                clsCmn.subWarn(this.txtDelete, "１以上を入力してください。");
                 return;
             }
 

@@ -43,10 +43,7 @@ namespace telmeRex
             // 空文字は検索できない
             if (string.IsNullOrEmpty(this.txtSearch.Text))
             {
-                MessageBox.Show(
-                    "検索する文字列を入力してください。", "警告",
-                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.txtSearch.Focus();
+                clsCmn.subWarn(this.txtSearch, "検索する文字列を入力してください。");
                 return;
             }
 

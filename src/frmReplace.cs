@@ -44,10 +44,7 @@ namespace telmeRex
             // 空文字は検索できない(置換後の文字列は空でもよい)
             if (string.IsNullOrEmpty(this.txtSearch.Text))
             {
-                MessageBox.Show(
-                    "検索する文字列を入力してください。", "警告",
-                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.txtSearch.Focus();
+                clsCmn.subWarn(this.txtSearch, "検索する文字列を入力してください。");
                 return;
             }
 

@@ -54,19 +54,13 @@ namespace telmeRex
             int iRow = int.Parse(this.txtRow.Text);
             if (iRow < 1)
             {
-                MessageBox.Show("１以上を入力してください。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.txtRow.Focus();
-                this.txtRow.SelectAll();
+                clsCmn.subWarn(this.txtRow, "１以上を入力してください。");
                 return;
             }
             //既存行と合わせて最大行数まで(longで桁あふれを防ぐ)
             if (miMaxRow < (long)clsCmn.glstCSV.Count + iRow)
             {
-                MessageBox.Show(
-                    string.Format("最大行数【{0}】を超過するため追加できません。", miMaxRow),
-                    "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.txtRow.Focus();
-                this.txtRow.SelectAll();
+                clsCmn.subWarn(this.txtRow, string.Format("最大行数【{0}】を超過するため追加できません。", miMaxRow));
                 return;
             }
 
@@ -78,18 +72,12 @@ namespace telmeRex
             int iCol = int.Parse(this.txtCol.Text);
             if (iCol < 1)
             {
-                MessageBox.Show("１以上を入力してください。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.txtCol.Focus();
-                this.txtCol.SelectAll();
+                clsCmn.subWarn(this.txtCol, "１以上を入力してください。");
                 return;
             }
             if (miMaxCol < iCol)
             {
-                MessageBox.Show(
-                    string.Format("最大列数【{0}】を超過するため追加できません。", miMaxCol),
-                    "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.txtCol.Focus();
-                this.txtCol.SelectAll();
+                clsCmn.subWarn(this.txtCol, string.Format("最大列数【{0}】を超過するため追加できません。", miMaxCol));
                 return;
             }
 

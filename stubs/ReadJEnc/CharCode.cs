@@ -11,32 +11,28 @@ namespace telmeRex
     public class CharCode
     {
         /// <summary>UTF-8 (BOM付き)</summary>
-        public static readonly Text UTF8 = new Text("UTF-8", new UTF8Encoding(true));
-        /// <summary>UTF-8 (BOMなし)</summary>
-        public static readonly Text UTF8N = new Text("UTF-8N", new UTF8Encoding(false));
-        /// <summary>ASCII のみ（UTF-8 BOMなしとして読み書きする）</summary>
-        public static readonly Text ASCII = new Text("ASCII", new UTF8Encoding(false));
+        public static readonly Text UTF8 = new Text(new UTF8Encoding(true));
+        /// <summary>UTF-8 (BOMなし、ASCII のみも)</summary>
+        public static readonly Text UTF8N = new Text(new UTF8Encoding(false));
         /// <summary>UTF-16 LE (BOM付き)</summary>
-        public static readonly Text UTF16 = new Text("UTF-16", new UnicodeEncoding(false, true));
+        public static readonly Text UTF16 = new Text(new UnicodeEncoding(false, true));
         /// <summary>UTF-16 BE (BOM付き)</summary>
-        public static readonly Text UTF16B = new Text("UTF-16B", new UnicodeEncoding(true, true));
+        public static readonly Text UTF16B = new Text(new UnicodeEncoding(true, true));
         /// <summary>UTF-16 LE (BOMなし)</summary>
-        public static readonly Text UTF16LE = new Text("UTF-16LE", new UnicodeEncoding(false, false));
+        public static readonly Text UTF16LE = new Text(new UnicodeEncoding(false, false));
         /// <summary>UTF-16 BE (BOMなし)</summary>
-        public static readonly Text UTF16BE = new Text("UTF-16BE", new UnicodeEncoding(true, false));
+        public static readonly Text UTF16BE = new Text(new UnicodeEncoding(true, false));
         /// <summary>UTF-32 LE (BOM付き)</summary>
-        public static readonly Text UTF32 = new Text("UTF-32", new UTF32Encoding(false, true));
+        public static readonly Text UTF32 = new Text(new UTF32Encoding(false, true));
         /// <summary>UTF-32 BE (BOM付き)</summary>
-        public static readonly Text UTF32B = new Text("UTF-32B", new UTF32Encoding(true, true));
+        public static readonly Text UTF32B = new Text(new UTF32Encoding(true, true));
         /// <summary>Shift_JIS</summary>
-        public static readonly Text SJIS = new Text("ShiftJIS", 932);
+        public static readonly Text SJIS = new Text(932);
         /// <summary>EUC-JP</summary>
-        public static readonly Text EUCJP = new Text("EUC-JP", 51932);
+        public static readonly Text EUCJP = new Text(51932);
         /// <summary>ISO-2022-JP (JIS)</summary>
-        public static readonly Text JIS = new Text("JIS", 50220);
+        public static readonly Text JIS = new Text(50220);
 
-        /// <summary>名前</summary>
-        public readonly string Name;
         /// <summary>エンコーディング（テキスト以外は null）</summary>
         private readonly Encoding mEnc;
         /// <summary>コードページ（mEnc が null のとき使う）</summary>
@@ -45,9 +41,8 @@ namespace telmeRex
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        protected CharCode(string name, Encoding enc, int codePage)
+        protected CharCode(Encoding enc, int codePage)
         {
-            Name = name;
             mEnc = enc;
             miCodePage = codePage;
         }
@@ -67,14 +62,6 @@ namespace telmeRex
         public virtual string GetString(byte[] bytes, int len)
         {
             return null;
-        }
-
-        /// <summary>
-        /// 表示用の名前
-        /// </summary>
-        public override string ToString()
-        {
-            return Name;
         }
 
         /// <summary>
@@ -117,14 +104,14 @@ namespace telmeRex
             /// <summary>
             /// コンストラクタ（エンコーディング指定）
             /// </summary>
-            internal Text(string name, Encoding enc) : base(name, enc, 0)
+            internal Text(Encoding enc) : base(enc, 0)
             {
             }
 
             /// <summary>
             /// コンストラクタ（コードページ指定）
             /// </summary>
-            internal Text(string name, int codePage) : base(name, null, codePage)
+            internal Text(int codePage) : base(null, codePage)
             {
             }
 

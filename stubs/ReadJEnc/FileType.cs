@@ -8,18 +8,18 @@ namespace telmeRex
     public class FileType : CharCode
     {
         /// <summary>空ファイル</summary>
-        public static readonly FileType EMPTYFILE = new FileType("EMPTYFILE");
+        public static readonly FileType EMPTYFILE = new FileType();
         /// <summary>大きすぎるファイル</summary>
-        public static readonly FileType HUGEFILE = new FileType("HUGEFILE");
+        public static readonly FileType HUGEFILE = new FileType();
         /// <summary>読み込みエラー</summary>
-        public static readonly FileType READERROR = new FileType("READERROR");
+        public static readonly FileType READERROR = new FileType();
         /// <summary>バイナリ</summary>
-        public static readonly FileType BINARY = new FileType("BINARY");
+        public static readonly FileType BINARY = new FileType();
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        private FileType(string name) : base(name, null, 0)
+        private FileType() : base(null, 0)
         {
         }
 

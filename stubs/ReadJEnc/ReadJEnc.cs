@@ -2,6 +2,7 @@
 // (FileReader.cs, frmMain.tmrFileOpen_Tick). It is not the original library.
 // Text without a BOM is recognised with the UTF.Unknown package (namespace UtfUnknown).
 using System;
+using System.Collections.Generic;
 using UtfUnknown;
 
 namespace telmeRex
@@ -26,36 +27,39 @@ namespace telmeRex
         /// </summary>
         public CharCode GetEncoding(byte[] bytes, int len, out string text)
         {
-            CharCode c;
+            // 候補を順に試し、最初に正しくデコードできたもの
+            foreach (CharCode c in Candidates(bytes, len))
+            {
+                if (c != null && (text = c.GetString(bytes, len)) != null)
+                {
+                    return c;
+                }
+            }
+            text = null;
+            return null;
+        }
+
+        /// <summary>
+        /// 試す文字コードの順番（UTF.Unknown にはそこまで来た時だけ聞く）
+        /// </summary>
+        private IEnumerable<CharCode> Candidates(byte[] bytes, int len)
+        {
             if (Array.IndexOf(bytes, (byte)0, 0, len) >= 0)
             {
                 // 0x00 を含むなら BOM なし UTF-16 以外はバイナリ
-                c = SeemsUTF16N(bytes, len);
+                yield return SeemsUTF16N(bytes, len);
+                yield break;
             }
-            else if (Array.IndexOf(bytes, (byte)0x1B, 0, len) >= 0 && CharCode.JIS.GetString(bytes, len) != null)
+            if (Array.IndexOf(bytes, (byte)0x1B, 0, len) >= 0)
             {
                 // ESC を含む 7bit は ISO-2022-JP
-                c = CharCode.JIS;
+                yield return CharCode.JIS;
             }
-            else if (IsAscii(bytes, len))
-            {
-                c = CharCode.ASCII;
-            }
-            else if (CharCode.UTF8N.GetString(bytes, len) != null)
-            {
-                c = CharCode.UTF8N;
-            }
-            else
-            {
-                // UTF.Unknown に聞く。日本語の文字コードでなければ Shift_JIS として試す
-                c = Detect(bytes, len);
-                if (c == null || c.GetString(bytes, len) == null)
-                {
-                    c = CharCode.SJIS;
-                }
-            }
-            text = (c == null) ? null : c.GetString(bytes, len);
-            return (text == null) ? null : c;
+            // ASCII のみもここで UTF-8 (BOMなし) になる
+            yield return CharCode.UTF8N;
+            // UTF.Unknown の判定が日本語の文字コードならそれ、だめなら Shift_JIS
+            yield return Detect(bytes, len);
+            yield return CharCode.SJIS;
         }
 
         /// <summary>
@@ -88,21 +92,6 @@ namespace telmeRex
                 return CharCode.UTF16BE;
             }
             return null;
-        }
-
-        /// <summary>
-        /// 7bit のみか
-        /// </summary>
-        private static bool IsAscii(byte[] bytes, int len)
-        {
-            for (int i = 0; i < len; i++)
-            {
-                if (bytes[i] >= 0x80)
-                {
-                    return false;
-                }
-            }
-            return true;
         }
 
         /// <summary>

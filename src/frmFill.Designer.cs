@@ -725,6 +725,7 @@ namespace telmeRex
                                 if (l > 0)
                                 {
                                     sStr = double.Parse(sStr).ToString(string.Format("F{0}", l));
+                                    iR = sStr.IndexOf('.');
                                 }
                             }
 

@@ -2941,7 +2941,7 @@ namespace telmeRex
 
                 //フォント・行高さ設定
                 dgv1.Font = clsCmn.gfntDgv;
-                dgv1.ForeColor = clsCmn.gclrDgvFont;
+                dgv1.DefaultCellStyle.ForeColor = clsCmn.gclrDgvFont;
                 // Row height is measured on Latin, kana and kanji together so the tallest glyphs
                 // fit. The 4.3 pixels of padding is truncated by the int cast.
                 SizeF szFont = clsCmn.subMeasureString("ABCDEFGHIJKLMNOPQRSTUVWXYZあア亜", dgv1.Font);
@@ -4346,6 +4346,7 @@ namespace telmeRex
                                     {
                                         //少数桁数を0埋めする場合は少数以下を指定フォーマット桁数で置き換え
                                         sWork = dBuf.ToString(string.Format("F{0}", fdata.iZeroD));
+                                        iDec = sWork.IndexOf('.');
                                     }
                                     if (fdata.bZero)
                                     {

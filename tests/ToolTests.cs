@@ -13,8 +13,10 @@ namespace telmeRex.Tests
             return new TestUi();
         }
 
-        /// <summary>Answers frmFill with one number series in the first part of the first cell.</summary>
-        private static void AnswerFill(TestUi ui, string sKind, string sStart, string sAdd, string sZero, string sCount, bool bDown) =>
+        /// <summary>Answers frmFill with one number series in the first part of the first cell; returns where the dialog's preview is put.</summary>
+        private static string[] AnswerFill(TestUi ui, string sKind, string sStart, string sAdd, string sZero, string sCount, bool bDown, string sZeroD = "")
+        {
+            string[] asPreview = new string[1];
             ui.Answer<frmFill>(f =>
             {
                 TestUi.Ctl<RadioButton>(f, "rb" + sKind + "11").Checked = true;
@@ -22,10 +24,16 @@ namespace telmeRex.Tests
                 TestUi.Ctl<TextBox>(f, "txtAdd11").Text = sAdd;
                 TestUi.Ctl<CheckBox>(f, "cbZero11").Checked = sZero != "";
                 TestUi.Ctl<TextBox>(f, "txtZero11").Text = sZero == "" ? "1" : sZero;
+                TestUi.Ctl<CheckBox>(f, "cbZeroD11").Checked = sZeroD != "";
+                TestUi.Ctl<TextBox>(f, "txtZeroD11").Text = sZeroD == "" ? "1" : sZeroD;
                 TestUi.Ctl<TextBox>(f, "txtCount").Text = sCount;
                 TestUi.Ctl<RadioButton>(f, bDown ? "rbDown" : "rbRight").Checked = true;
+                TestUi.Click(f, "tmrPreview_Tick");
+                asPreview[0] = TestUi.Ctl<TextBox>(f, "txtPre1").Text;
                 TestUi.Click(f, "btnOK_Click");
             });
+            return asPreview;
+        }
 
         /// <summary>Answers frmInsertString or frmDeleteString; returns where the dialog's preview is put.</summary>
         private static string[] AnswerString<T>(TestUi ui, string sWhere, string sPosition, string sBox, string sValue) where T : Form
@@ -72,16 +80,18 @@ namespace telmeRex.Tests
         [InlineData("Hex", "-2", "1", "", "-2|-1|0|1")]
         [InlineData("Hex", "E", "1", "2", "0E|0F|10|11")]
         [InlineData("Dbl", "-1.5", "0.5", "3", "-01.5|-01.0|-00.5|000.0")]
-        public void Fill_PadsWithZerosToTheWidth_KeepingTheMinusSign(string sKind, string sStart, string sAdd, string sZero, string sExpected)
+        [InlineData("Dbl", "9.99", "1", "3", "010.0|011.0|012.0|013.0", "1")]
+        public void Fill_PadsWithZerosToTheWidth_KeepingTheMinusSign(string sKind, string sStart, string sAdd, string sZero, string sExpected, string sZeroD = "")
         {
             using (TestUi ui = FreshFill())
             {
                 ui.Load("a", "b", "c", "d");
-                AnswerFill(ui, sKind, sStart, sAdd, sZero, "4", true);
+                string[] asPreview = AnswerFill(ui, sKind, sStart, sAdd, sZero, "4", true, sZeroD);
                 ui.Call("miFill_Click");
                 Assert.True(ui.AllAnswered);
                 Assert.Empty(ui.Messages);
                 Assert.Equal(sExpected, TestUi.Csv);
+                Assert.Equal(sExpected.Split('|')[0], asPreview[0]);
             }
         }
 

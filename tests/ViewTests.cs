@@ -91,7 +91,7 @@ namespace telmeRex.Tests
 
                     Assert.True(ui.AllAnswered);
                     Assert.Equal(fnt, ui.Grid.Font);
-                    Assert.Equal(clr, ui.Grid.ForeColor);
+                    Assert.Equal(clr, ui.Grid[0, 0].InheritedStyle.ForeColor);
                     Assert.True(ui.Grid.Rows[0].Height > iHeight);
                     Assert.Equal("a,b|c,d", TestUi.Csv);
                     // frmMain_Load reads them back: new Font(name, float.Parse(size)), colour "A.R.G.B".

@@ -740,7 +740,7 @@ namespace telmeRex
                                 {
                                     int iINT = int.Parse(sStr.Substring(0, iR));
 
-                                    string sStr2 = iINT.ToString(string.Format("D{0}", i - iShift));
+                                    string sStr2 = ((iShift == 1) ? "-" : string.Empty) + Math.Abs(iINT).ToString(string.Format("D{0}", i - iShift));
                                     sStr2 = sStr2.Substring(sStr2.Length - i, i);
 
                                     sStr = sStr2 + sStr.Substring(iR, sStr.Length - iR);

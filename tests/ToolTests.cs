@@ -81,6 +81,7 @@ namespace telmeRex.Tests
         [InlineData("Hex", "E", "1", "2", "0E|0F|10|11")]
         [InlineData("Dbl", "-1.5", "0.5", "3", "-01.5|-01.0|-00.5|000.0")]
         [InlineData("Dbl", "9.99", "1", "3", "010.0|011.0|012.0|013.0", "1")]
+        [InlineData("Dbl", "-0.5", "0.5", "3", "-00.5|000.0|000.5|001.0")]
         public void Fill_PadsWithZerosToTheWidth_KeepingTheMinusSign(string sKind, string sStart, string sAdd, string sZero, string sExpected, string sZeroD = "")
         {
             using (TestUi ui = FreshFill())

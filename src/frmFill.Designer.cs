@@ -673,7 +673,7 @@ namespace telmeRex
                             {
                                 if (clsCmn.subIsStringNumNG(cFCR.txtZero.Text, false, false))
                                 {
-                                    return;
+                                    break;
                                 }
                                 i = int.Parse(cFCR.txtZero.Text);
                                 if (i > 0)

@@ -1108,13 +1108,16 @@ namespace telmeRex
                                 {
                                     break;
                                 }
-                                int iBufP2 = sBufStr1.IndexOf("</span>", StringComparison.CurrentCultureIgnoreCase);
-                                // If a <span has no matching </span>, nothing is removed. The loop
-                                // then finds the same <span again on every pass.
+                                int iBufP2 = sBufStr1.IndexOf("</span>", iBufP1, StringComparison.CurrentCultureIgnoreCase);
+                                // A <span with no matching </span> after it is left as it is.
                                 if (iBufP2 > 0)
                                 {
                                     sBufStr1 = sBufStr1.Remove(iBufP1, (iBufP2 - iBufP1) + 7);
                                     sBufStr1 = sBufStr1.Insert(iBufP1, " ");
+                                }
+                                else
+                                {
+                                    break;
                                 }
                             }
                             Console.WriteLine(sBufStr1);
@@ -1303,16 +1306,15 @@ namespace telmeRex
                                         {
                                             break;
                                         }
-                                        // iDevRow only advances when a cell is written. Rows too
-                                        // short for this column therefore do not use up a line of
-                                        // the text.
+                                        // Each line goes to its own row. A row too short for
+                                        // this column drops its line.
                                         if (iDevCol < clsCmn.glstCSV[iDevRow].Length)
                                         {
                                             dgv1[iDevCol, iDevRow].Value = sBufStr1;
                                             clsCmn.glstCSV[iDevRow].SetValue(sBufStr1, iDevCol);
                                             subMatchUpdate(iDevRow, iDevCol);
-                                            iDevRow++;
                                         }
+                                        iDevRow++;
                                     }
                                 }
                             }
@@ -1350,8 +1352,8 @@ namespace telmeRex
                                 dgv1[iColInterval, iRow].Value = sBufStr1;
                                 clsCmn.glstCSV[iRow].SetValue(sBufStr1, iColInterval);
                                 subMatchUpdate(iRow, iColInterval);
-                                iRow++;
                             }
+                            iRow++;
                         }
                         dgv1.CurrentCell = dgv1[lstSelect[0].iCol, lstSelect[0].iRow];
                     }
@@ -3871,7 +3873,11 @@ namespace telmeRex
                 dgv1.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
 
                 dgv1.Columns[i].DefaultCellStyle.BackColor = Color.DarkGray;
-                dgv1.Columns[i].ReadOnly = true;
+                // Each cell is read-only on its own, so the caller can clear it on the cells it fills.
+                foreach (DataGridViewRow row in dgv1.Rows)
+                {
+                    row.Cells[i].ReadOnly = true;
+                }
             }
         }
         #endregion

@@ -212,6 +212,9 @@ namespace telmeRex.Tests
                 Assert.Equal("c", ui.Grid[3, 0].Value);
                 Assert.False(ui.Grid[3, 0].ReadOnly);
                 Assert.True(ui.Grid[3, 1].ReadOnly);
+                ui.Grid.CurrentCell = ui.Grid[3, 0];
+                Assert.True(ui.Grid.BeginEdit(true));
+                ui.Grid.CancelEdit();
                 Assert.Equal(Dirty, ui.Main.Text);
             }
         }
@@ -311,12 +314,30 @@ namespace telmeRex.Tests
         [InlineData("x,y", "x,y,c,d|e,f,g,h|i,j,k,l", 0, 0, 1, 0, 2, 0)]
         [InlineData("x", "x,x,x,d|x,x,g,h|i,j,k,l", 0, 0, 1, 0, 2, 0, 0, 1, 1, 1)]
         [InlineData("x", "a,x,x,d|e,f,x,x|i,j,k,l", 1, 0, 2, 0, 2, 1, 3, 1)]
+        [InlineData("<span>x", "<span>x,b,c,d|e,f,g,h|i,j,k,l", 0, 0)]
         public void Paste_Block_TilesOnlyWholeMultiplesIntoARectangularSelection(string sBlock, string sExpected, params int[] aiSel)
         {
             using (TestUi ui = new TestUi())
             {
                 ui.Load("a,b,c,d", "e,f,g,h", "i,j,k,l");
                 PutSpreadsheetCopy(sBlock);
+                ui.Select(aiSel);
+                ui.Call("miPaste_Click");
+
+                Assert.Empty(ui.Messages);
+                Assert.Equal(sExpected, TestUi.Csv);
+            }
+        }
+
+        [Theory]
+        [InlineData("a,b|c|e,f", "x|y|z", "a,x|c|e,z", 1, 0)]
+        [InlineData("a|c,d|e,f|g,h", "x|y", "x|y,y|x,x|y,y", 0, 0, 1, 0, 0, 1, 1, 1, 0, 2, 1, 2, 0, 3, 1, 3)]
+        public void Paste_TextLines_GoOneToARow_AndARowTooShortDropsItsLine(string sCsv, string sText, string sExpected, params int[] aiSel)
+        {
+            using (TestUi ui = new TestUi())
+            {
+                ui.Load(sCsv.Split('|'));
+                Clipboard.SetText(sText.Replace("|", System.Environment.NewLine));
                 ui.Select(aiSel);
                 ui.Call("miPaste_Click");
 

@@ -3554,8 +3554,7 @@ namespace telmeRex
             }
 
             //Frozen対応
-            const int iOne = 1;
-            if (miRowColFrozen[0] + iOne >= iMin)
+            if (miRowColFrozen[0] + 1 >= iMin)
             {
                 subDgvFrozenClear();
             }
@@ -3987,8 +3986,7 @@ namespace telmeRex
                         if (clsCmn.glstCSV[i].Length == 0)
                         {
                             //Frozen対応
-                            const int iOne = 1;
-                            if (miRowColFrozen[0] + iOne >= i)
+                            if (miRowColFrozen[0] + 1 >= i)
                             {
                                 subDgvFrozenClear();
                             }

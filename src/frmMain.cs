@@ -753,9 +753,9 @@ namespace telmeRex
 			ToolStripButton tbCopy = new ToolStripButton();
 			ToolStripButton tbPaste = new ToolStripButton();
 			ToolStripButton tbFind = new ToolStripButton();
-			ToolStripButton tbNext = new ToolStripButton();
 			ToolStripButton tbBack = new ToolStripButton();
-			ToolStripButton tbDelete = new ToolStripButton();
+			ToolStripButton tbNext = new ToolStripButton();
+			ToolStripButton tbErase = new ToolStripButton();
 			ToolStripButton tbReplace = new ToolStripButton();
 
 			//mlstOpenHistPathT初期設定
@@ -776,9 +776,9 @@ namespace telmeRex
 			this.mtbUndo.ForeColor = clsCmn.gclrChar;
 			this.mtbRedo.ForeColor = clsCmn.gclrChar;
 			tbFind.ForeColor = clsCmn.gclrChar;
-			tbNext.ForeColor = clsCmn.gclrChar;
 			tbBack.ForeColor = clsCmn.gclrChar;
-			tbDelete.ForeColor = clsCmn.gclrChar;
+			tbNext.ForeColor = clsCmn.gclrChar;
+			tbErase.ForeColor = clsCmn.gclrChar;
 			tbReplace.ForeColor = clsCmn.gclrChar;
 			for (int i = 0; i < 10; i++)
 			{
@@ -795,9 +795,9 @@ namespace telmeRex
 			this.mtbUndo.Text = "元に戻す";
 			this.mtbRedo.Text = "やり直し";
 			tbFind.Text = "検索";
-			tbNext.Text = "前を検索";
-			tbBack.Text = "次を検索";
-			tbDelete.Text = "検索結果を消去";
+			tbBack.Text = "前を検索";
+			tbNext.Text = "次を検索";
+			tbErase.Text = "検索結果を消去";
 			tbReplace.Text = "置換";
 			for (int i = 0; i < 10; i++)
 			{
@@ -816,9 +816,9 @@ namespace telmeRex
 			this.mtbUndo.Click += new System.EventHandler(this.mmiUndo_Click);
 			this.mtbRedo.Click += new System.EventHandler(this.mmiRedo_Click);
 			tbFind.Click += new EventHandler(miFind_Click);
-			tbNext.Click += new EventHandler(miBack_Click);
-			tbBack.Click += new EventHandler(miNext_Click);
-			tbDelete.Click += new EventHandler(miErase_Click);
+			tbBack.Click += new EventHandler(miBack_Click);
+			tbNext.Click += new EventHandler(miNext_Click);
+			tbErase.Click += new EventHandler(miErase_Click);
 			tbReplace.Click += new EventHandler(miReplace_Click);
 			for (int i = 0; i < 10; i++)
 			{
@@ -844,12 +844,12 @@ namespace telmeRex
 			this.mtbRedo.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			tbFind.Image = Resources.Find;
 			tbFind.DisplayStyle = ToolStripItemDisplayStyle.Image;
-			tbNext.Image = Resources.Back;
-			tbNext.DisplayStyle = ToolStripItemDisplayStyle.Image;
-			tbBack.Image = Resources.Next;
+			tbBack.Image = Resources.Back;
 			tbBack.DisplayStyle = ToolStripItemDisplayStyle.Image;
-			tbDelete.Image = Resources.Erase;
-			tbDelete.DisplayStyle = ToolStripItemDisplayStyle.Image;
+			tbNext.Image = Resources.Next;
+			tbNext.DisplayStyle = ToolStripItemDisplayStyle.Image;
+			tbErase.Image = Resources.Erase;
+			tbErase.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			tbReplace.Image = Resources.Replace;
 			tbReplace.DisplayStyle = ToolStripItemDisplayStyle.Image;
 
@@ -868,9 +868,9 @@ namespace telmeRex
 					this.mtbRedo,
 					new ToolStripSeparator(),
 					tbFind,
-					tbNext,
 					tbBack,
-					tbDelete,
+					tbNext,
+					tbErase,
 					new ToolStripSeparator(),
 					tbReplace,
 					new ToolStripSeparator()

@@ -8,7 +8,7 @@ namespace telmeRex
         private System.ComponentModel.IContainer components = null;
         internal System.Windows.Forms.Panel Panel1;
         /// <summary>ファイルのメニュー</summary>
-        private System.Windows.Forms.ToolStripMenuItem mmiMenu = new System.Windows.Forms.ToolStripMenuItem();
+        private System.Windows.Forms.ToolStripMenuItem mmiFile = new System.Windows.Forms.ToolStripMenuItem();
         /// <summary>編集のメニュー</summary>
         private System.Windows.Forms.ToolStripMenuItem mmiEdit = new System.Windows.Forms.ToolStripMenuItem();
         /// <summary>検索のメニュー</summary>

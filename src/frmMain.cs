@@ -273,7 +273,7 @@ namespace telmeRex
             ToolStripMenuItem miExit = new ToolStripMenuItem();
 
             //フォント設定
-            this.mmiMenu.Font = new Font("Meiryo UI", 9);
+            this.mmiFile.Font = new Font("Meiryo UI", 9);
             miNew.Font = new Font("Meiryo UI", 9);
             miOpen.Font = new Font("Meiryo UI", 9);
             miHist.Font = new Font("Meiryo UI", 9);
@@ -286,7 +286,7 @@ namespace telmeRex
             }
 
             //フォント色設定
-            this.mmiMenu.ForeColor = clsCmn.gclrChar;
+            this.mmiFile.ForeColor = clsCmn.gclrChar;
             miNew.ForeColor = clsCmn.gclrChar;
             miOpen.ForeColor = clsCmn.gclrChar;
             miHist.ForeColor = clsCmn.gclrChar;
@@ -299,7 +299,7 @@ namespace telmeRex
             }
 
             //初期化
-            this.mmiMenu.Text = "ファイル(&F)";
+            this.mmiFile.Text = "ファイル(&F)";
             miNew.Text = "新規(&N)...";
             miOpen.Text = "開く(&O)...";
             miHist.Text = "履歴(&H)";
@@ -361,8 +361,8 @@ namespace telmeRex
             }
 
             //メニューアイテム追加
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mmiMenu });
-            this.mmiMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mmiFile });
+            this.mmiFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
                 {
                     miNew,
                     new ToolStripSeparator(),
@@ -3252,9 +3252,9 @@ namespace telmeRex
             {
                 this.menuStrip1.Items[i].Enabled = bSet;
             }
-            for (int i = 0; i < this.mmiMenu.DropDownItems.Count; i++)
+            for (int i = 0; i < this.mmiFile.DropDownItems.Count; i++)
             {
-                this.mmiMenu.DropDownItems[i].Enabled = bSet;
+                this.mmiFile.DropDownItems[i].Enabled = bSet;
             }
             for (int i = 0; i < this.mmiEdit.DropDownItems.Count; i++)
             {

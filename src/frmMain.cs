@@ -1168,23 +1168,21 @@ namespace telmeRex
                             {
                                 if (((iRowInterval % iRowCnt) == 0) || (iRowInterval == 1))
                                 {
-                                    // Despite the names, iColFor counts vertical repeats and
-                                    // iRowFor counts horizontal repeats.
-                                    int iColFor = (iRowInterval == 1) ? 1 : (iRowInterval / iRowCnt);
-                                    int iRowFor = (iColInterval == 1) ? 1 : (iColInterval / iColCnt);
-                                    for (int iCol = 0; iCol < iColFor; iCol++)
+                                    int iRowFor = (iRowInterval == 1) ? 1 : (iRowInterval / iRowCnt);
+                                    int iColFor = (iColInterval == 1) ? 1 : (iColInterval / iColCnt);
+                                    for (int iRow = 0; iRow < iRowFor; iRow++)
                                     {
-                                        for (int iRow = 0; iRow < iRowFor; iRow++)
+                                        for (int iCol = 0; iCol < iColFor; iCol++)
                                         {
                                             // Each vertical repeat starts iRowCnt rows below the
                                             // previous one. Each horizontal repeat starts iColCnt
                                             // columns to the right.
-                                            int iDevRow = (iCol * iRowCnt) + lstSelect[0].iRow;
+                                            int iDevRow = (iRow * iRowCnt) + lstSelect[0].iRow;
                                             foreach (List<string> lstBufStr1 in lstLstTemp)
                                             {
                                                 if (iDevRow < clsCmn.glstCSV.Count)
                                                 {
-                                                    int iDevCol = (iRow * iColCnt) + lstSelect[0].iCol;
+                                                    int iDevCol = (iCol * iColCnt) + lstSelect[0].iCol;
                                                     foreach (string sBufStr1 in lstBufStr1)
                                                     {
                                                         // Cells past a row's data length are grey padding,

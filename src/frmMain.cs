@@ -1054,10 +1054,10 @@ namespace telmeRex
                 {
                     //Excelからコピーしたデータ
                     object objHtml = ido.GetData("Html Format");
-                    byte[] objstr = (objHtml is MemoryStream) ? ((MemoryStream)objHtml).ToArray() : Encoding.UTF8.GetBytes(objHtml.ToString());
+                    byte[] abHtml = (objHtml is MemoryStream) ? ((MemoryStream)objHtml).ToArray() : Encoding.UTF8.GetBytes(objHtml.ToString());
                     // The CF_HTML clipboard payload is UTF-8 bytes with a text header. Only the
                     // part between the StartFragment and EndFragment markers is the copied table.
-                    sBuf = Encoding.UTF8.GetString(objstr);
+                    sBuf = Encoding.UTF8.GetString(abHtml);
                     if (string.IsNullOrEmpty(sBuf))
                     {
                         //クリップボードにデータが無い場合は終了
@@ -4110,9 +4110,9 @@ namespace telmeRex
 
                 foreach (int i in selectRow)
                 {
-                    List<string> dgvTemp = clsCmn.glstCSV[i].ToList();
-                    dgvTemp.AddRange(Enumerable.Repeat<string>(string.Empty, clsCmn.giCol));
-                    clsCmn.glstCSV[i] = dgvTemp.ToArray();
+                    List<string> csvLst = clsCmn.glstCSV[i].ToList();
+                    csvLst.AddRange(Enumerable.Repeat<string>(string.Empty, clsCmn.giCol));
+                    clsCmn.glstCSV[i] = csvLst.ToArray();
                 }
 
                 subMatchReset();
@@ -5051,11 +5051,11 @@ namespace telmeRex
                     }
 
                     int iInd = 0;
-                    foreach (string[] sBuf in lstCsv)
+                    foreach (string[] asRow in lstCsv)
                     {
                         // The sorted rows are written back into the selected row positions in
                         // ascending row order, leaving rows outside the range in place.
-                        clsCmn.glstCSV[this.mlstRange[iInd].iRow] = sBuf;
+                        clsCmn.glstCSV[this.mlstRange[iInd].iRow] = asRow;
                         iInd++;
                     }
                 }

@@ -597,9 +597,9 @@ namespace telmeRex
             int l;
             int j;
             int k;
-            int iR;
+            int iDec;
             string sStr;
-            TextBox tBox = new TextBox();
+            TextBox tBox = null;
             for (j = 0; j < 2; j++)
             {
                 switch (j)
@@ -704,10 +704,10 @@ namespace telmeRex
                                 break;
                             }
                             sStr = double.Parse(cFCR.txtStart.Text).ToString();
-                            iR = sStr.IndexOf('.');
-                            if (iR < 0)
+                            iDec = sStr.IndexOf('.');
+                            if (iDec < 0)
                             {
-                                iR = sStr.Length;
+                                iDec = sStr.Length;
                                 sStr = sStr + ".0";
                             }
                             if (sStr.StartsWith("-"))
@@ -725,7 +725,7 @@ namespace telmeRex
                                 if (l > 0)
                                 {
                                     sStr = double.Parse(sStr).ToString(string.Format("F{0}", l));
-                                    iR = sStr.IndexOf('.');
+                                    iDec = sStr.IndexOf('.');
                                 }
                             }
 
@@ -738,12 +738,12 @@ namespace telmeRex
                                 i = int.Parse(cFCR.txtZero.Text);
                                 if (i > 0)
                                 {
-                                    int iINT = int.Parse(sStr.Substring(0, iR));
+                                    int iINT = int.Parse(sStr.Substring(0, iDec));
 
                                     string sStr2 = ((iShift == 1) ? "-" : string.Empty) + Math.Abs(iINT).ToString(string.Format("D{0}", i - iShift));
                                     sStr2 = sStr2.Substring(sStr2.Length - i, i);
 
-                                    sStr = sStr2 + sStr.Substring(iR, sStr.Length - iR);
+                                    sStr = sStr2 + sStr.Substring(iDec, sStr.Length - iDec);
                                 }
                             }
                             tBox.Text += sStr;

@@ -732,8 +732,7 @@ namespace telmeRex
 
             //初期化
             this.mmiVersion.Text = "Version";
-            Assembly ass = Assembly.GetExecutingAssembly();
-            miVer.Text = ass.GetName().Version.ToString();
+            miVer.Text = Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
             //メニューアイテム追加
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mmiVersion });

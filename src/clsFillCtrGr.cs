@@ -12,7 +12,7 @@ namespace telmeRex
         /// <summary>
         /// 有効チェックボックス
         /// </summary>
-        public CheckBox bEnabled { get; set; } = new CheckBox();
+        public CheckBox cbEnabled { get; set; } = new CheckBox();
         /// <summary>
         /// コントロールリスト
         /// </summary>

@@ -181,7 +181,7 @@ namespace telmeRex
                 {
                     if (int.TryParse(cBox.Name.Substring(cBox.Name.Length - 1, 1), out i))
                     {
-                        this.mFillCtr.lstGr[i - 1].bEnabled = (CheckBox)cBox;
+                        this.mFillCtr.lstGr[i - 1].cbEnabled = (CheckBox)cBox;
                     }
                 }
                 else if (cBox.GetType() == typeof(GroupBox))
@@ -259,7 +259,7 @@ namespace telmeRex
 
             for (i = 0; i < 2; i++)
             {
-                this.mFillCtr.lstGr[i].bEnabled.Checked = clsCmn.gFill.lstDatas[i].bEnabled;
+                this.mFillCtr.lstGr[i].cbEnabled.Checked = clsCmn.gFill.lstDatas[i].bEnabled;
                 for (l = 0; l < 3; l++)
                 {
                     this.mFillCtr.lstGr[i].lstCtrs[l].rbTxtNone.Checked = true;
@@ -355,7 +355,7 @@ namespace telmeRex
             int l;
             for (int i = 0; i < 2; i++)
             {
-                if (this.mFillCtr.lstGr[i].bEnabled.Checked)
+                if (this.mFillCtr.lstGr[i].cbEnabled.Checked)
                 {
                     bool bChk = false;
                     for (l = 0; l < 3; l++)
@@ -388,7 +388,7 @@ namespace telmeRex
             }
             for (int i = 0; i < 2; i++)
             {
-                if (this.mFillCtr.lstGr[i].bEnabled.Checked)
+                if (this.mFillCtr.lstGr[i].cbEnabled.Checked)
                 {
                     for (l = 0; l < 3; l++)
                     {
@@ -510,8 +510,8 @@ namespace telmeRex
             clsCmn.gFill.bDown = this.rbDown.Checked;
             for (int i = 0; i < 2; i++)
             {
-                clsCmn.gFill.lstDatas[i].bEnabled = this.mFillCtr.lstGr[i].bEnabled.Checked;
-                if (this.mFillCtr.lstGr[i].bEnabled.Checked)
+                clsCmn.gFill.lstDatas[i].bEnabled = this.mFillCtr.lstGr[i].cbEnabled.Checked;
+                if (this.mFillCtr.lstGr[i].cbEnabled.Checked)
                 {
                     for (l = 0; l < 3; l++)
                     {
@@ -612,7 +612,7 @@ namespace telmeRex
                         break;
                 }
                 tBox.Text = string.Empty;
-                if (this.mFillCtr.lstGr[j].bEnabled.Checked)
+                if (this.mFillCtr.lstGr[j].cbEnabled.Checked)
                 {
                     for (k = 0; k < 3; k++)
                     {

@@ -1,7 +1,7 @@
 namespace telmeRex
 {
     /// <summary>
-    /// By default one character is deleted at position 1, which is rbCenter in the order listed.
+    /// By default one character is deleted at position 1, the first character.
     /// </summary>
     class clsDeleteString
     {
@@ -11,8 +11,7 @@ namespace telmeRex
         /// </summary>
         public int iSelect { get; set; }
         /// <summary>
-        /// rbLeft、rbCenter、rbRight
-        /// 0,1,2
+        /// 削除開始位置(1から数える文字位置)
         /// </summary>
         public int iPosition { get; set; } = 1;
         /// <summary>

@@ -9,9 +9,9 @@ namespace telmeRex
     {
         /// <summary>
         /// 文字列の挿入の仕方
-        /// 0 : 文字接続
-        /// 1 : 文字接続＋MAXに合わせて同じ文字列を2個挿入
-        /// 2 : 数値の最低値、最大値は変えず規則的に並べる
+        /// 0 : なし
+        /// 1 : 空白 (iBlank個のセルを空白で埋める)
+        /// 2 : スキップ (iStep個のセルを空ける)
         /// </summary>
         public int iOption { get; set; }
         /// <summary>

@@ -34,7 +34,7 @@ namespace telmeRex
         /// </summary>
         public double dAdd { get; set; } = 1;
         /// <summary>
-        /// 文字列に片側全滅チェック
+        /// 整数部の桁数をそろえる(ゼロ埋め)チェック
         /// </summary>
         public bool bZero { get; set; }
         /// <summary>
@@ -42,7 +42,7 @@ namespace telmeRex
         /// </summary>
         public int iZero { get; set; } = 4;
         /// <summary>
-        /// 数字に片側ゼロチェック
+        /// 小数部の桁数をそろえるチェック
         /// </summary>
         public bool bZeroD { get; set; } = false;
         /// <summary>

@@ -1,7 +1,7 @@
 namespace telmeRex
 {
     /// <summary>
-    /// iSelect and iPosition hold the radio button index, 0 to 2, in the order listed.
+    /// iSelect holds the radio button index, 0 to 2, in the order listed; iPosition is a character index.
     /// </summary>
     class clsInsertString
     {
@@ -11,8 +11,7 @@ namespace telmeRex
         /// </summary>
         public int iSelect { get; set; }
         /// <summary>
-        /// rbLeft、rbCenter、rbRight
-        /// 0,1,2
+        /// 挿入位置(0から数える文字位置)
         /// </summary>
         public int iPosition { get; set; }
         /// <summary>
